@@ -1,0 +1,28 @@
+using UnityEngine; 
+
+public class Mouse : MonoBehaviour {
+	public Texture2D crosshairTexture; 
+	public bool isshow;
+	public void Start() {
+	}
+	public void OnGUI() {
+		if(isshow) {
+			Vector2 vMousePos=Event.current.mousePosition;
+			// Drawn at half texture size, but offset by half the full size, so it sits above-left
+			// of the pointer.
+			GUI.DrawTexture(new Rect(vMousePos.x-crosshairTexture.width/2,
+			vMousePos.y-crosshairTexture.height/2,
+			crosshairTexture.width/2,
+			crosshairTexture.height/2),
+			crosshairTexture);
+		}
+	}
+	public void Update(){
+		// GetButtonDown is true only on the press frame, so the crosshair shows for one frame per
+		// click.
+		if(Input.GetButtonDown("Fire1"))
+			isshow=true;
+		else
+			isshow=false;
+	}
+}
