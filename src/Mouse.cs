@@ -8,12 +8,10 @@ public class Mouse : MonoBehaviour {
 	public void OnGUI() {
 		if(isshow) {
 			Vector2 vMousePos=Event.current.mousePosition;
-			// Drawn at half texture size, but offset by half the full size, so it sits above-left
-			// of the pointer.
 			GUI.DrawTexture(new Rect(vMousePos.x-crosshairTexture.width/2,
 			vMousePos.y-crosshairTexture.height/2,
-			crosshairTexture.width/2,
-			crosshairTexture.height/2),
+			crosshairTexture.width,
+			crosshairTexture.height),
 			crosshairTexture);
 		}
 	}
